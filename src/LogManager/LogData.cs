@@ -1,0 +1,7 @@
+namespace LogManager
+{
+    public class LogData
+    {
+        public string Message { get; set; }
+    }
+}
